@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Forms;
+using System.Runtime.Serialization.Formatters.Binary;
+using Microsoft.Win32;
+
+namespace VitalSignManager
+{
+    /// <summary>
+    /// Every setting lives under one HKLM key, and each getter reads the registry afresh, so a
+    /// value written by a setter is seen on the next read.
+    /// </summary>
+    public class Globals
+    {
+        public static string EncryptedPassword
+        {
+            get
+            {
+                // The key and its Password value must exist; OpenSubKey and GetValue return null
+                // when absent, and ToString on that throws.
+                string encVal = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("Password").ToString(); 
+                
+                return encVal;
+            }
+            set
+            {
+                // The key is opened writable (true); a read-only handle would make SetValue throw.
+                Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("Password", value);
+            }
+        }
+        public static string DatabaseFile
+        {
+            get
+            {
+                string DatabaseFile = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("DatabasePath").ToString();
+                // The stored path is relative to Program Files, e.g. "VSM\data.dat" becomes
+                // "C:\Program Files\VSM\data.dat".
+                DatabaseFile = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + @"\" + DatabaseFile;
+                return DatabaseFile;
+            }
+        }
+        public static string ApplicationName = "Vital Sign Manager";
+        public static string EncryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
+        public static bool StartMaximized
+        {
+            get
+            {
+                // Comparison is case-sensitive, so only the exact string "True" reads as true;
+                // "true" reads as false.
+                if (Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("StartMaximized").ToString() == "True")
+                    return true;
+                else
+                    return false;
+            }
+            set
+            {
+                // Written as "True"/"False" text so the getter's string comparison matches.
+                if(value)
+                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("StartMaximized","True");
+                else    
+                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("StartMaximized", "False");
+            }
+        }
+        public static bool FirstBoot
+        {
+            get
+            {
+                if (Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("FirstBoot").ToString() == "True")
+                    return true;
+                else
+                    return false;
+            }
+            set
+            {
+                if (value)
+                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("FirstBoot", "True");
+                else
+                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("FirstBoot", "False");
+            }
+        }
+    }
+}
