@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Cryptography;
+using System.Text;
 using Microsoft.Win32;
 
 namespace VitalSignManager
@@ -40,6 +42,22 @@ namespace VitalSignManager
         }
         public static string ApplicationName = "Vital Sign Manager";
         public static string EncryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
+        /// <summary>
+        /// Encrypts text with EncryptionKey. The same text always gives the same result, so a typed
+        /// password is checked by encrypting it and comparing with EncryptedPassword.
+        /// </summary>
+        /// <param name="text">The text to encrypt</param>
+        /// <returns>The encrypted text in Base64</returns>
+        public static string Encrypt(string text)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(EncryptionKey));
+                aes.IV = new byte[16];
+                byte[] data = Encoding.UTF8.GetBytes(text);
+                return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
+            }
+        }
         public static bool StartMaximized
         {
             get

@@ -68,6 +68,7 @@ namespace VitalSignManager
                 // Casting the decimal Value truncates any fraction, e.g. 72.9 becomes 72.
                 newEvent.HeartRate = (int)formEvent.nudHeartRate.Value;
                 newEvent.RespiratoryRate = (int)formEvent.nudRespiratoryRate.Value;
+                newEvent.SpO2 = (int)formEvent.nudSpO2.Value;
                 // Time is kept as typed text, not parsed, so events list in insertion order rather
                 // than by time.
                 newEvent.Time = formEvent.tbTime.Text;
