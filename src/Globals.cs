@@ -19,21 +19,26 @@ namespace VitalSignManager
             {
                 // The key and its Password value must exist; OpenSubKey and GetValue return null
                 // when absent, and ToString on that throws.
-                string encVal = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("Password").ToString(); 
+                string encVal;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager"))
+                    encVal = key.GetValue("Password").ToString(); 
                 
                 return encVal;
             }
             set
             {
                 // The key is opened writable (true); a read-only handle would make SetValue throw.
-                Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("Password", value);
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true))
+                    key.SetValue("Password", value);
             }
         }
         public static string DatabaseFile
         {
             get
             {
-                string DatabaseFile = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("DatabasePath").ToString();
+                string DatabaseFile;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager"))
+                    DatabaseFile = key.GetValue("DatabasePath").ToString();
                 // The stored path is relative to Program Files, e.g. "VSM\data.dat" becomes
                 // "C:\Program Files\VSM\data.dat".
                 DatabaseFile = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + @"\" + DatabaseFile;
@@ -64,35 +69,39 @@ namespace VitalSignManager
             {
                 // Comparison is case-sensitive, so only the exact string "True" reads as true;
                 // "true" reads as false.
-                if (Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("StartMaximized").ToString() == "True")
-                    return true;
-                else
-                    return false;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager"))
+                    if (key.GetValue("StartMaximized").ToString() == "True")
+                        return true;
+                    else
+                        return false;
             }
             set
             {
                 // Written as "True"/"False" text so the getter's string comparison matches.
-                if(value)
-                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("StartMaximized","True");
-                else    
-                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("StartMaximized", "False");
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true))
+                    if(value)
+                        key.SetValue("StartMaximized","True");
+                    else
+                        key.SetValue("StartMaximized", "False");
             }
         }
         public static bool FirstBoot
         {
             get
             {
-                if (Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager").GetValue("FirstBoot").ToString() == "True")
-                    return true;
-                else
-                    return false;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager"))
+                    if (key.GetValue("FirstBoot").ToString() == "True")
+                        return true;
+                    else
+                        return false;
             }
             set
             {
-                if (value)
-                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("FirstBoot", "True");
-                else
-                    Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true).SetValue("FirstBoot", "False");
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager", true))
+                    if (value)
+                        key.SetValue("FirstBoot", "True");
+                    else
+                        key.SetValue("FirstBoot", "False");
             }
         }
     }

@@ -32,7 +32,7 @@ namespace VitalSignManager
             try
             {
                 // Try to remove the report from the reports list
-                foreach (Report report in frmMain.FORM_MAIN.ReportsList)
+                foreach (Report report in frmMain.FORM_MAIN.ReportsList.ToList())
                 {
                     // A report is identified by ShortDescription plus Date together; a stored
                     // entry matching both is taken to be this report and replaced.
