@@ -19,11 +19,8 @@ namespace VitalSignManager
             {
                 // The key and its Password value must exist; OpenSubKey and GetValue return null
                 // when absent, and ToString on that throws.
-                string encVal;
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\drameZo Business Solutions\Vital Sign Manager"))
-                    encVal = key.GetValue("Password").ToString(); 
-                
-                return encVal;
+                    return key.GetValue("Password").ToString();
             }
             set
             {
